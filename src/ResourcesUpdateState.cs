@@ -1,0 +1,9 @@
+namespace ResUpdate
+{
+	/// <summary>
+	/// The stage a resource update is in.
+	/// </summary>
+	public enum ResourcesUpdateState
+	{
+	}
+}

@@ -1,0 +1,9 @@
+// Stand-in for the Colorful image-effects package (GPU shaders): the settings are real; drawing
+// goes through the engine stand-in.
+namespace Colorful
+{
+	public class BleachBypass : BaseEffect
+	{
+		public float Amount;
+	}
+}

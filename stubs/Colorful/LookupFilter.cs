@@ -1,0 +1,10 @@
+// Stand-in for the Colorful image-effects package (GPU shaders): the settings are real; drawing
+// goes through the engine stand-in.
+namespace Colorful
+{
+	public class LookupFilter : BaseEffect
+	{
+		public UnityEngine.Texture LookupTexture;
+		public float Amount;
+	}
+}

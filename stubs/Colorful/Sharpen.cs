@@ -1,0 +1,15 @@
+// Stand-in for the Colorful image-effects package (GPU shaders): the settings are real; drawing
+// goes through the engine stand-in.
+namespace Colorful
+{
+	public class Sharpen : BaseEffect
+	{
+		public enum Algorithm
+		{
+		}
+
+		public Algorithm Mode;
+		public float Strength;
+		public float Clamp;
+	}
+}

@@ -1,0 +1,11 @@
+// Stand-in for the Colorful image-effects package (GPU shaders): the settings are real; drawing
+// goes through the engine stand-in.
+namespace Colorful
+{
+	public class Threshold : BaseEffect
+	{
+		public float Value;
+		public float NoiseRange;
+		public bool UseNoise;
+	}
+}

@@ -1,0 +1,131 @@
+// Stand-in for the tolua runtime (LuaInterface): a small replacement over KeraLua (Lua 5.4).
+namespace LuaInterface
+{
+	/// <summary>
+	/// A Lua function held from C#, called through a protected call: BeginPCall, the pushes,
+	/// PCall, reading the results, EndPCall.
+	/// </summary>
+	public class LuaFunction : LuaBaseRef
+	{
+		System.Collections.Generic.Stack<int> tops = new System.Collections.Generic.Stack<int>();
+		int resultPos;
+
+		public LuaFunction(LuaState state, int reference) : base(state, reference)
+		{
+		}
+
+		/// <summary>
+		/// Remembers the stack top, so EndPCall can restore it, and pushes the function.
+		/// </summary>
+		public void BeginPCall()
+		{
+			tops.Push(luaState.L.GetTop());
+			Push();
+		}
+
+		/// <summary>
+		/// Calls the function with what was pushed since BeginPCall; a Lua error restores the
+		/// stack and throws a LuaException with Lua's message.
+		/// </summary>
+		public void PCall()
+		{
+			KeraLua.Lua L = luaState.L;
+			int top = tops.Peek();
+
+			if (L.PCall(L.GetTop() - top - 1, -1, 0) != KeraLua.LuaStatus.OK)
+			{
+				string msg = LuaState.ErrorMessage(L);
+				L.SetTop(tops.Pop());
+				throw new LuaException(msg);
+			}
+
+			resultPos = top + 1;
+		}
+
+		/// <summary>
+		/// Reads the next result, which must be a number.
+		/// </summary>
+		public double CheckNumber()
+		{
+			KeraLua.Lua L = luaState.L;
+
+			if (resultPos > L.GetTop() || L.Type(resultPos) != KeraLua.LuaType.Number)
+			{
+				throw new LuaException("function result: number expected, got " + L.TypeName(L.Type(resultPos)));
+			}
+
+			return L.ToNumber(resultPos++);
+		}
+
+		public void EndPCall()
+		{
+			luaState.L.SetTop(tops.Pop());
+		}
+
+		public void Call()
+		{
+			BeginPCall();
+			PCall();
+			EndPCall();
+		}
+
+		System.IntPtr Top()
+		{
+			luaState.L.CheckStack(1);
+			return luaState.L.Handle;
+		}
+
+		public void Push(bool b)
+		{
+			LuaDLL.lua_pushboolean(Top(), b);
+		}
+
+		public void Push(string str)
+		{
+			LuaDLL.lua_pushstring(Top(), str);
+		}
+
+		public void Push(UnityEngine.Vector3 v)
+		{
+			ToLua.Push(Top(), v);
+		}
+
+		public void Push(System.Enum e)
+		{
+			ToLua.Push(Top(), e);
+		}
+
+		public void Push(UnityEngine.Object obj)
+		{
+			ToLua.Push(Top(), obj);
+		}
+
+		public void Push(LuaBaseRef lbr)
+		{
+			ToLua.Push(Top(), (object)lbr);
+		}
+
+		/// <summary>
+		/// Pushes any value by its runtime type (see ToLua.Push(IntPtr, object)).
+		/// </summary>
+		public void Push(object obj)
+		{
+			ToLua.Push(Top(), obj);
+		}
+
+		public void PushObject(object obj)
+		{
+			ToLua.PushObject(Top(), obj);
+		}
+
+		public void PushSealed<T>(T obj)
+		{
+			ToLua.PushSealed<T>(Top(), obj);
+		}
+
+		public void PushValue<T>(T value) where T : struct
+		{
+			ToLua.PushObject(Top(), value);
+		}
+	}
+}

@@ -1,0 +1,5 @@
+// Stand-in for the Spine runtime: only the types that DelegateFactory's adapters name.
+namespace Spine.Unity
+{
+	public delegate void MeshGeneratorDelegate(MeshGeneratorBuffers buffers);
+}

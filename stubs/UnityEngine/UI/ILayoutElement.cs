@@ -1,0 +1,7 @@
+// Stand-in for the Unity engine: plain C# that lets the game's code run; it renders nothing.
+namespace UnityEngine.UI
+{
+	public interface ILayoutElement
+	{
+	}
+}
