@@ -92,4 +92,63 @@ public class ColorfulTests : LuaTest
 		Assert.True(k > 150);
 		Assert.Empty(failures);
 	}
+
+	[Fact]
+	public void ApplyDrawsThroughTheEffectsMaterial()
+	{
+		Colorful.Negative effect = Make<Colorful.Negative>();
+		UnityEngine.RenderTexture dst = new UnityEngine.RenderTexture(64, 64, 0);
+		L["e"] = effect;
+		UnityEngine.Texture2D src = new UnityEngine.Texture2D(64, 64);
+		L["src"] = src;
+		L["dst"] = dst;
+		L["shader"] = UnityEngine.Shader.Find("Test/Other");
+
+		Run("e:Apply(src, dst)");
+		Assert.Same(effect.Material, dst.lastBlitMaterial);
+		Assert.Same(src, dst.lastBlitSource);
+		Assert.Equal("Hidden/Colorful/Negative", dst.lastBlitMaterial.shader.name);
+		Assert.Equal(true, Run("local first = e.Material e.Shader = shader e:Apply(src, dst) return rawequal(e.ShaderSafe, shader) and not rawequal(e.Material, first)")[0]);
+		Assert.Same(UnityEngine.Shader.Find("Test/Other"), dst.lastBlitMaterial.shader);
+		Assert.Contains("bad argument #3 (UnityEngine.RenderTexture expected, got UnityEngine.Texture2D)", Error("e:Apply(src, src)"));
+		Assert.Contains("no overload for method takes '2' arguments", Error("e:Apply(src)"));
+		Assert.Contains("property 'Material' is read-only", Error("e.Material = e.Material"));
+		Assert.Contains("property 'ShaderSafe' is read-only", Error("e.ShaderSafe = shader"));
+	}
+
+	[Fact]
+	public void ALookupFilterDrawsThroughItsMaterialOnlyWithAValidStrip()
+	{
+		Colorful.LookupFilter3D filter = Make<Colorful.LookupFilter3D>();
+		UnityEngine.RenderTexture dst = new UnityEngine.RenderTexture(64, 64, 0);
+		L["f"] = filter;
+		L["dst"] = dst;
+		L["strip"] = new UnityEngine.Texture2D(256, 16);
+		L["square"] = new UnityEngine.Texture2D(64, 64);
+
+		Assert.Equal(new object[] { true, false, false }, Run("return f:ValidDimensions(strip), f:ValidDimensions(square), f:ValidDimensions(nil)"));
+		Run("f.LookupTexture = square f:Apply(square, dst)");
+		Assert.Null(dst.lastBlitMaterial);
+		Run("f.LookupTexture = strip f:Apply(square, dst)");
+		Assert.Same(filter.Shader3DSafe, dst.lastBlitMaterial.shader);
+		Run("f.ForceCompatibility = true f:Apply(square, dst)");
+		Assert.Same(filter.Shader2DSafe, dst.lastBlitMaterial.shader);
+		Assert.Contains("property 'Shader3DSafe' is read-only", Error("f.Shader3DSafe = nil"));
+	}
+
+	[Fact]
+	public void EffectsCompareAsUnityObjects()
+	{
+		Colorful.Negative a = Make<Colorful.Negative>();
+		Colorful.Negative b = Make<Colorful.Negative>();
+		Colorful.Frost c = Make<Colorful.Frost>();
+		L["a"] = a;
+		L["b"] = b;
+		L["c"] = c;
+
+		Assert.Equal(new object[] { false, true }, Run("return a == b, a == a"));
+		UnityEngine.Object.Destroy(a);
+		UnityEngine.Object.Destroy(c);
+		Assert.Equal(new object[] { false, true }, Run("return a == b, a == c"));
+	}
 }
