@@ -46,11 +46,6 @@ namespace UnityEngine
 			}
 		}
 
-		public T GetComponent<T>() where T : Component
-		{
-			return (T)components.Find(c => c is T && c != null);
-		}
-
 		internal override void DestroyObject()
 		{
 			foreach (Component component in components.ToArray())

@@ -8,7 +8,6 @@ namespace UnityEngine
 		public float nearClipPlane = 0.1f;
 		public float farClipPlane = 100;
 		public float aspectRatio = 1;
-		public float fieldOfView = 60;
 		public Material material;
 	}
 }
