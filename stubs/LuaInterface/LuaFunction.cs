@@ -69,7 +69,7 @@ namespace LuaInterface
 			EndPCall();
 		}
 
-		System.IntPtr Top()
+		System.IntPtr StackSpace()
 		{
 			luaState.L.CheckStack(1);
 			return luaState.L.Handle;
@@ -77,32 +77,32 @@ namespace LuaInterface
 
 		public void Push(bool b)
 		{
-			LuaDLL.lua_pushboolean(Top(), b);
+			LuaDLL.lua_pushboolean(StackSpace(), b);
 		}
 
 		public void Push(string str)
 		{
-			LuaDLL.lua_pushstring(Top(), str);
+			LuaDLL.lua_pushstring(StackSpace(), str);
 		}
 
 		public void Push(UnityEngine.Vector3 v)
 		{
-			ToLua.Push(Top(), v);
+			ToLua.Push(StackSpace(), v);
 		}
 
 		public void Push(System.Enum e)
 		{
-			ToLua.Push(Top(), e);
+			ToLua.Push(StackSpace(), e);
 		}
 
 		public void Push(UnityEngine.Object obj)
 		{
-			ToLua.Push(Top(), obj);
+			ToLua.Push(StackSpace(), obj);
 		}
 
 		public void Push(LuaBaseRef lbr)
 		{
-			ToLua.Push(Top(), (object)lbr);
+			ToLua.Push(StackSpace(), (object)lbr);
 		}
 
 		/// <summary>
@@ -110,22 +110,22 @@ namespace LuaInterface
 		/// </summary>
 		public void Push(object obj)
 		{
-			ToLua.Push(Top(), obj);
+			ToLua.Push(StackSpace(), obj);
 		}
 
 		public void PushObject(object obj)
 		{
-			ToLua.PushObject(Top(), obj);
+			ToLua.PushObject(StackSpace(), obj);
 		}
 
 		public void PushSealed<T>(T obj)
 		{
-			ToLua.PushSealed<T>(Top(), obj);
+			ToLua.PushSealed<T>(StackSpace(), obj);
 		}
 
 		public void PushValue<T>(T value) where T : struct
 		{
-			ToLua.PushObject(Top(), value);
+			ToLua.PushObject(StackSpace(), value);
 		}
 	}
 }

@@ -255,10 +255,10 @@ namespace LuaInterface
 				case string s:
 					lua.PushString(s);
 					break;
-				case int or long or short or byte or sbyte or ushort or uint:
+				case int or long or short or byte:
 					lua.PushInteger(System.Convert.ToInt64(obj));
 					break;
-				case float or double or decimal or ulong:
+				case float or double:
 					lua.PushNumber(System.Convert.ToDouble(obj));
 					break;
 				case UnityEngine.Vector2 v2:

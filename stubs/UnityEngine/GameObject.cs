@@ -62,6 +62,7 @@ namespace UnityEngine
 			clone.activeSelf = activeSelf;
 			clone.transform.position = transform.position;
 
+			// The first component is the transform, which the clone has of its own.
 			foreach (Component component in components.GetRange(1, components.Count - 1))
 			{
 				clone.Attach((Component)component.Copy());
