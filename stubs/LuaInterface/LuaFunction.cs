@@ -69,6 +69,9 @@ namespace LuaInterface
 			EndPCall();
 		}
 
+		/// <summary>
+		/// Makes room for one more value on the state's stack, and gives the state.
+		/// </summary>
 		System.IntPtr StackSpace()
 		{
 			luaState.L.CheckStack(1);
