@@ -141,7 +141,7 @@ return H
 
 			Call(0, 1);
 			helpers = L.Ref(KeraLua.LuaRegistry.Index);
-			PushHelper("ERR");
+			PushHelper(L, "ERR");
 			errRef = L.Ref(KeraLua.LuaRegistry.Index);
 
 			// The class of every object whose type has no registered class of its own.
@@ -163,11 +163,14 @@ return H
 			return lua.ToString(-1, false) ?? "(error object is a " + lua.TypeName(lua.Type(-1)) + " value)";
 		}
 
-		void PushHelper(string name)
+		/// <summary>
+		/// Pushes a field of the boot chunk's table on the stack of lua (the main thread or a coroutine).
+		/// </summary>
+		void PushHelper(KeraLua.Lua lua, string name)
 		{
-			L.RawGetInteger(KeraLua.LuaRegistry.Index, helpers);
-			L.GetField(-1, name);
-			L.Remove(-2);
+			lua.RawGetInteger(KeraLua.LuaRegistry.Index, helpers);
+			lua.GetField(-1, name);
+			lua.Remove(-2);
 		}
 
 		void Call(int nargs, int nresults)
@@ -203,7 +206,7 @@ return H
 		{
 			classKeys[t] = Key(t);
 			metaKeys.Clear();
-			PushHelper("class");
+			PushHelper(L, "class");
 			L.PushString(path);
 			L.PushString(Key(t));
 			L.PushString(baseType == null ? null : Key(baseType));
@@ -227,7 +230,7 @@ return H
 
 		public void BeginStaticLibs(string name)
 		{
-			PushHelper("lib");
+			PushHelper(L, "lib");
 			L.PushString(name);
 			Call(1, 1);
 		}
@@ -240,7 +243,7 @@ return H
 		public void RegFunction(string name, LuaCSFunction func)
 		{
 			L.PushString(name);
-			PushHelper("wrap");
+			PushHelper(L, "wrap");
 			PushFunction(func);
 			Call(1, 1);
 			L.RawSet(-3);
@@ -251,7 +254,7 @@ return H
 		/// </summary>
 		public void RegVar(string name, LuaCSFunction get, LuaCSFunction set)
 		{
-			PushHelper("var");
+			PushHelper(L, "var");
 			L.PushCopy(-2);
 			L.PushString(name);
 			PushFunction(get);
@@ -304,7 +307,7 @@ return H
 		{
 			get
 			{
-				PushHelper("get");
+				PushHelper(L, "get");
 				L.PushString(name);
 				Call(1, 1);
 				object o = ToLua.ToVarObject(L.Handle, -1);
@@ -313,7 +316,7 @@ return H
 			}
 			set
 			{
-				PushHelper("set");
+				PushHelper(L, "set");
 				L.PushString(name);
 				ToLua.Push(L.Handle, value);
 				Call(2, 0);
@@ -340,11 +343,9 @@ return H
 				metaKeys[t] = key;
 			}
 
-			lua.RawGetInteger(KeraLua.LuaRegistry.Index, helpers);
-			lua.GetField(-1, "types");
+			PushHelper(lua, "types");
 			lua.GetField(-1, key);
-			lua.Rotate(-3, 1);
-			lua.Pop(2);
+			lua.Remove(-2);
 		}
 
 		/// <summary>
@@ -355,9 +356,7 @@ return H
 		{
 			System.Collections.Generic.Dictionary<object, int> ids = obj.GetType().IsValueType ? valueIds : referenceIds;
 			int id;
-			lua.RawGetInteger(KeraLua.LuaRegistry.Index, helpers);
-			lua.GetField(-1, "ubox");
-			lua.Remove(-2);
+			PushHelper(lua, "ubox");
 
 			if (ids.TryGetValue(obj, out id))
 			{
@@ -407,8 +406,7 @@ return H
 		internal LuaBaseRef ToRef(KeraLua.Lua lua, int pos)
 		{
 			pos = lua.AbsIndex(pos);
-			lua.RawGetInteger(KeraLua.LuaRegistry.Index, helpers);
-			lua.GetField(-1, "refs");
+			PushHelper(lua, "refs");
 			lua.PushCopy(pos);
 			lua.RawGet(-2);
 			LuaBaseRef r;
@@ -428,7 +426,7 @@ return H
 				refs[reference] = r;
 			}
 
-			lua.Pop(3);
+			lua.Pop(2);
 			return r;
 		}
 
