@@ -21,7 +21,8 @@ public static class ShadowUtils
 	}
 
 	/// <summary>
-	/// Frames the main camera's view volume, between its near and far planes.
+	/// Frames the main camera's view volume, between its near and far planes: a frustum, or for an
+	/// orthographic camera a box.
 	/// </summary>
 	public static void SetLightCamera(UnityEngine.Camera main, UnityEngine.Camera light)
 	{
@@ -33,8 +34,9 @@ public static class ShadowUtils
 		for (int i = 0; i < 8; i++)
 		{
 			float z = (i & 4) == 0 ? main.nearClipPlane : main.farClipPlane;
-			float h = (i & 1) == 0 ? -z * tan : z * tan;
-			float w = ((i & 2) == 0 ? -z * tan : z * tan) * main.aspect;
+			float half = main.orthographic ? main.orthographicSize : z * tan;
+			float h = (i & 1) == 0 ? -half : half;
+			float w = ((i & 2) == 0 ? -half : half) * main.aspect;
 			corners[i] = t.position + t.forward * z + t.up * h + right * w;
 		}
 

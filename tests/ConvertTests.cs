@@ -81,6 +81,8 @@ public class ConvertTests : LuaTest
 		Run("function record() return 'x' end");
 		System.Func<UnityEngine.UI.ILayoutElement, float> noNumber = (System.Func<UnityEngine.UI.ILayoutElement, float>)DelegateFactory.CreateDelegate(typeof(System.Func<UnityEngine.UI.ILayoutElement, float>), (LuaInterface.LuaFunction)L["record"]);
 		Assert.Contains("number expected, got string", Assert.Throws<LuaInterface.LuaException>(() => noNumber(null)).Message);
+		Run("function numeric() return '1.5' end");
+		Assert.Equal(1.5f, DelegateFactory.CreateDelegate(typeof(System.Func<UnityEngine.UI.ILayoutElement, float>), (LuaInterface.LuaFunction)L["numeric"]).DynamicInvoke(new object[] { null }));
 		Assert.Contains("not registered", Assert.Throws<LuaInterface.LuaException>(() => DelegateFactory.CreateDelegate(typeof(System.Action<int>), func)).Message);
 	}
 }

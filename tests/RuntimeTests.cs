@@ -16,6 +16,8 @@ public class RuntimeTests : LuaTest
 		Assert.Contains("bad argument #2 (number expected, got string)", (string)r[1]);
 		Assert.Equal(0.0, r[2]);
 		Assert.Equal(0.25, Run("effect.Amount = 0.25 return effect.Amount")[0]);
+		// As in Lua's own check, a string that converts to a number is a number.
+		Assert.Equal(0.75, Run("effect.Amount = '0.75' return effect.Amount")[0]);
 	}
 
 	[Fact]
@@ -82,5 +84,8 @@ public class RuntimeTests : LuaTest
 		Assert.IsType<LuaInterface.LuaFunction>(r[6]);
 		Assert.Same(r[6], L["print"]);
 		Assert.Contains("attempt to index", Assert.Throws<LuaInterface.LuaException>(() => L["t.s.x"] = 1).Message);
+		// Text crosses both ways as UTF-8, in values and in chunks.
+		L["t.u"] = "héllo 你好";
+		Assert.Equal(new object[] { true, 13.0, "héllo 你好" }, Run("return t.u == 'héllo 你好', #t.u, t.u"));
 	}
 }

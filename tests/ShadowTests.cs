@@ -57,6 +57,11 @@ public class ShadowTests : LuaTest
 		light.aspect = 1;
 		Run("ShadowUtils.SetLightCamera(main, light)");
 		AssertFramed(new UnityEngine.Vector3(0, 3.3f, 2), 3, 6.3f, light.transform.position, light.orthographicSize, light.farClipPlane);
+		// An orthographic main camera of size 2 sees a box: x and y from -2 to 2, z from 1 to 3.
+		main.orthographic = true;
+		main.orthographicSize = 2;
+		Run("ShadowUtils.SetLightCamera(main, light)");
+		AssertFramed(new UnityEngine.Vector3(0, 2.3f, 2), 2, 4.3f, light.transform.position, light.orthographicSize, light.farClipPlane);
 
 		Assert.Contains("invalid arguments to method: ShadowUtils.SetLightCamera", Error("ShadowUtils.SetLightCamera('box', light)"));
 	}

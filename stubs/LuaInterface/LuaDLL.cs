@@ -50,7 +50,8 @@ namespace LuaInterface
 		{
 			KeraLua.Lua lua = KeraLua.Lua.FromIntPtr(L);
 
-			if (lua.Type(stackPos) != KeraLua.LuaType.Number)
+			// As Lua's own check, a string that converts to a number is taken.
+			if (!lua.IsNumber(stackPos))
 			{
 				throw ToLua.ArgError(lua, stackPos, "number");
 			}

@@ -43,15 +43,18 @@ namespace LuaInterface
 		}
 
 		/// <summary>
-		/// Reads the next result, which must be a number.
+		/// Reads the next result, which must be a number or a string that converts to one; else the
+		/// stack is restored, as after a failed PCall, and a LuaException is thrown.
 		/// </summary>
 		public double CheckNumber()
 		{
 			KeraLua.Lua L = luaState.L;
 
-			if (resultPos > L.GetTop() || L.Type(resultPos) != KeraLua.LuaType.Number)
+			if (resultPos > L.GetTop() || !L.IsNumber(resultPos))
 			{
-				throw new LuaException("function result: number expected, got " + L.TypeName(L.Type(resultPos)));
+				string msg = "function result: number expected, got " + L.TypeName(L.Type(resultPos));
+				L.SetTop(tops.Pop());
+				throw new LuaException(msg);
 			}
 
 			return L.ToNumber(resultPos++);

@@ -131,6 +131,8 @@ return H
 		public LuaState()
 		{
 			L = new KeraLua.Lua(true);
+			// Lua strings are UTF-8 text; KeraLua would otherwise convert them as ASCII.
+			L.Encoding = System.Text.Encoding.UTF8;
 			handle = L.Handle;
 			states[handle] = this;
 
