@@ -41,9 +41,13 @@ namespace GameLogic
 			}
 		}
 
+		/// <summary>
+		/// Resets, so that no handler left on the shared bus calls into the closed state.
+		/// </summary>
 		protected override void OnDestroy()
 		{
 			base.OnDestroy();
+			Reset();
 			luaState.Dispose();
 		}
 

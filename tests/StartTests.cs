@@ -72,6 +72,11 @@ public class StartTests : LuaTest
 		Frames(1);
 		Assert.Equal(2.0, manager.luaState["count"]);
 		Assert.False(GameLogic.GlobalEvent.hasEvent("e"));
+		// A destroyed game leaves none of its scripts' handlers on the shared bus.
+		manager.luaState.DoString("GameLogic.GlobalEvent.add('d', print)");
+		UnityEngine.Object.Destroy(manager.gameObject);
+		GameLogic.GlobalEvent.dispatch("d", 1);
+		Assert.False(GameLogic.GlobalEvent.hasEvent("d"));
 	}
 
 	[Fact]
