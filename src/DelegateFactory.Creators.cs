@@ -14,7 +14,7 @@ public partial class DelegateFactory
 	{
 		dict.Clear();
 		dict[typeof(GameLogic.GameEventHandler)] = (func, self, flag) => flag ? new GameLogic.GameEventHandler(new GameLogic_GameEventHandler_Event(func, self).CallWithSelf) : new GameLogic.GameEventHandler(new GameLogic_GameEventHandler_Event(func).Call);
-		dict[typeof(System.Action)] = (func, self, flag) => flag ? new System.Action(new System_Action_Event(func, self).CallWithSelf) : new System.Action(new System_Action_Event(func).Call);
+		dict[typeof(System.Action)] = (func, self, flag) => flag ? new System.Action(new CallBack_Event(func, self).CallWithSelf) : new System.Action(new CallBack_Event(func).Call);
 		dict[typeof(BRADAVAN.Helper.LogoutAction)] = (func, self, flag) => flag ? new BRADAVAN.Helper.LogoutAction(new BRADAVAN_Helper_LogoutAction_Event(func, self).CallWithSelf) : new BRADAVAN.Helper.LogoutAction(new BRADAVAN_Helper_LogoutAction_Event(func).Call);
 		dict[typeof(CallBack)] = (func, self, flag) => flag ? new CallBack(new CallBack_Event(func, self).CallWithSelf) : new CallBack(new CallBack_Event(func).Call);
 		dict[typeof(CallBack<UnityEngine.Vector3>)] = (func, self, flag) => flag ? new CallBack<UnityEngine.Vector3>(new CallBack_UnityEngine_Vector3_Event(func, self).CallWithSelf) : new CallBack<UnityEngine.Vector3>(new CallBack_UnityEngine_Vector3_Event(func).Call);
@@ -92,22 +92,6 @@ public partial class DelegateFactory
 			{
 				func.Push(arg);
 			}
-			func.PCall();
-			func.EndPCall();
-		}
-	}
-	private class System_Action_Event : LuaInterface.LuaDelegate
-	{
-		public System_Action_Event(LuaInterface.LuaFunction func) : base(func) { }
-		public System_Action_Event(LuaInterface.LuaFunction func, LuaInterface.LuaTable self) : base(func, self) { }
-		public void Call()
-		{
-			func.Call();
-		}
-		public void CallWithSelf()
-		{
-			func.BeginPCall();
-			func.Push((LuaInterface.LuaBaseRef)self);
 			func.PCall();
 			func.EndPCall();
 		}
