@@ -60,7 +60,7 @@ public class Colorful_ChromaticAberrationWrap
 			Colorful.ChromaticAberration chromaticAberration = (Colorful.ChromaticAberration)obj;
 			float redRefraction = chromaticAberration.RedRefraction;
 			// Widening float to double is exact.
-			LuaDLL.lua_pushnumber(L, (double)redRefraction);
+			LuaDLL.lua_pushnumber(L, redRefraction);
 			result = 1;
 		}
 		catch (Exception e)
@@ -80,7 +80,7 @@ public class Colorful_ChromaticAberrationWrap
 			obj = ToLua.ToObject(L, 1);
 			Colorful.ChromaticAberration chromaticAberration = (Colorful.ChromaticAberration)obj;
 			float greenRefraction = chromaticAberration.GreenRefraction;
-			LuaDLL.lua_pushnumber(L, (double)greenRefraction);
+			LuaDLL.lua_pushnumber(L, greenRefraction);
 			result = 1;
 		}
 		catch (Exception e)
@@ -100,7 +100,7 @@ public class Colorful_ChromaticAberrationWrap
 			obj = ToLua.ToObject(L, 1);
 			Colorful.ChromaticAberration chromaticAberration = (Colorful.ChromaticAberration)obj;
 			float blueRefraction = chromaticAberration.BlueRefraction;
-			LuaDLL.lua_pushnumber(L, (double)blueRefraction);
+			LuaDLL.lua_pushnumber(L, blueRefraction);
 			result = 1;
 		}
 		catch (Exception e)

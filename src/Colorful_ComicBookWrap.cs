@@ -69,7 +69,7 @@ public class Colorful_ComicBookWrap
 			Colorful.ComicBook comicBook = (Colorful.ComicBook)obj;
 			float stripAngle = comicBook.StripAngle;
 			// Widening float to double is exact, so scripts see the stored value unchanged.
-			LuaDLL.lua_pushnumber(L, (double)stripAngle);
+			LuaDLL.lua_pushnumber(L, stripAngle);
 			result = 1;
 		}
 		catch (Exception e)
@@ -89,7 +89,7 @@ public class Colorful_ComicBookWrap
 			obj = ToLua.ToObject(L, 1);
 			Colorful.ComicBook comicBook = (Colorful.ComicBook)obj;
 			float stripDensity = comicBook.StripDensity;
-			LuaDLL.lua_pushnumber(L, (double)stripDensity);
+			LuaDLL.lua_pushnumber(L, stripDensity);
 			result = 1;
 		}
 		catch (Exception e)
@@ -109,7 +109,7 @@ public class Colorful_ComicBookWrap
 			obj = ToLua.ToObject(L, 1);
 			Colorful.ComicBook comicBook = (Colorful.ComicBook)obj;
 			float stripThickness = comicBook.StripThickness;
-			LuaDLL.lua_pushnumber(L, (double)stripThickness);
+			LuaDLL.lua_pushnumber(L, stripThickness);
 			result = 1;
 		}
 		catch (Exception e)
@@ -254,7 +254,7 @@ public class Colorful_ComicBookWrap
 			obj = ToLua.ToObject(L, 1);
 			Colorful.ComicBook comicBook = (Colorful.ComicBook)obj;
 			float edgeThreshold = comicBook.EdgeThreshold;
-			LuaDLL.lua_pushnumber(L, (double)edgeThreshold);
+			LuaDLL.lua_pushnumber(L, edgeThreshold);
 			result = 1;
 		}
 		catch (Exception e)
@@ -294,7 +294,7 @@ public class Colorful_ComicBookWrap
 			obj = ToLua.ToObject(L, 1);
 			Colorful.ComicBook comicBook = (Colorful.ComicBook)obj;
 			float amount = comicBook.Amount;
-			LuaDLL.lua_pushnumber(L, (double)amount);
+			LuaDLL.lua_pushnumber(L, amount);
 			result = 1;
 		}
 		catch (Exception e)

@@ -124,7 +124,7 @@ public class Colorful_FastVignetteWrap
 			Colorful.FastVignette fastVignette = (Colorful.FastVignette)o;
 			float sharpness = fastVignette.Sharpness;
 			// Lua numbers are doubles, so widening the float loses nothing.
-			LuaDLL.lua_pushnumber(L, (double)sharpness);
+			LuaDLL.lua_pushnumber(L, sharpness);
 			result = 1;
 		}
 		catch (Exception e)
@@ -144,7 +144,7 @@ public class Colorful_FastVignetteWrap
 			o = ToLua.ToObject(L, 1);
 			Colorful.FastVignette fastVignette = (Colorful.FastVignette)o;
 			float darkness = fastVignette.Darkness;
-			LuaDLL.lua_pushnumber(L, (double)darkness);
+			LuaDLL.lua_pushnumber(L, darkness);
 			result = 1;
 		}
 		catch (Exception e)

@@ -56,7 +56,7 @@ public class Colorful_FrostWrap
 			o = ToLua.ToObject(L, 1);
 			Colorful.Frost frost = (Colorful.Frost)o;
 			float scale = frost.Scale;
-			LuaDLL.lua_pushnumber(L, (double)scale);
+			LuaDLL.lua_pushnumber(L, scale);
 			result = 1;
 		}
 		catch (Exception e)
@@ -76,7 +76,7 @@ public class Colorful_FrostWrap
 			o = ToLua.ToObject(L, 1);
 			Colorful.Frost frost = (Colorful.Frost)o;
 			float sharpness = frost.Sharpness;
-			LuaDLL.lua_pushnumber(L, (double)sharpness);
+			LuaDLL.lua_pushnumber(L, sharpness);
 			result = 1;
 		}
 		catch (Exception e)
@@ -96,7 +96,7 @@ public class Colorful_FrostWrap
 			o = ToLua.ToObject(L, 1);
 			Colorful.Frost frost = (Colorful.Frost)o;
 			float darkness = frost.Darkness;
-			LuaDLL.lua_pushnumber(L, (double)darkness);
+			LuaDLL.lua_pushnumber(L, darkness);
 			result = 1;
 		}
 		catch (Exception e)

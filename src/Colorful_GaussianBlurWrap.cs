@@ -51,7 +51,7 @@ public class Colorful_GaussianBlurWrap
 			Colorful.GaussianBlur gaussianBlur = (Colorful.GaussianBlur)o;
 			int passes = gaussianBlur.Passes;
 			// Passes reaches Lua as an integer.
-			LuaDLL.lua_pushinteger(L, (int)((long)passes));
+			LuaDLL.lua_pushinteger(L, passes);
 			result = 1;
 		}
 		catch (Exception e)
@@ -71,7 +71,7 @@ public class Colorful_GaussianBlurWrap
 			o = ToLua.ToObject(L, 1);
 			Colorful.GaussianBlur gaussianBlur = (Colorful.GaussianBlur)o;
 			float downscaling = gaussianBlur.Downscaling;
-			LuaDLL.lua_pushnumber(L, (double)downscaling);
+			LuaDLL.lua_pushnumber(L, downscaling);
 			result = 1;
 		}
 		catch (Exception e)
@@ -91,7 +91,7 @@ public class Colorful_GaussianBlurWrap
 			o = ToLua.ToObject(L, 1);
 			Colorful.GaussianBlur gaussianBlur = (Colorful.GaussianBlur)o;
 			float amount = gaussianBlur.Amount;
-			LuaDLL.lua_pushnumber(L, (double)amount);
+			LuaDLL.lua_pushnumber(L, amount);
 			result = 1;
 		}
 		catch (Exception e)

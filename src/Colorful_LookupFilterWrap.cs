@@ -72,7 +72,7 @@ public class Colorful_LookupFilterWrap
 			obj = ToLua.ToObject(L, 1);
 			global::Colorful.LookupFilter lookupFilter = (global::Colorful.LookupFilter)obj;
 			float amount = lookupFilter.Amount;
-			LuaDLL.lua_pushnumber(L, (double)amount);
+			LuaDLL.lua_pushnumber(L, amount);
 			result = 1;
 		}
 		catch (Exception e)

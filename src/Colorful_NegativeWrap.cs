@@ -47,7 +47,7 @@ public class Colorful_NegativeWrap
 			global::Colorful.Negative negative = (global::Colorful.Negative)obj;
 			float amount = negative.Amount;
 			// lua_pushnumber takes a double, so the float is widened without loss.
-			LuaDLL.lua_pushnumber(L, (double)amount);
+			LuaDLL.lua_pushnumber(L, amount);
 			result = 1;
 		}
 		catch (Exception e)

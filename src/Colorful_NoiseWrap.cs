@@ -94,7 +94,7 @@ public class Colorful_NoiseWrap
 			obj = ToLua.ToObject(L, 1);
 			global::Colorful.Noise noise = (global::Colorful.Noise)obj;
 			float seed = noise.Seed;
-			LuaDLL.lua_pushnumber(L, (double)seed);
+			LuaDLL.lua_pushnumber(L, seed);
 			result = 1;
 		}
 		catch (Exception e)
@@ -114,7 +114,7 @@ public class Colorful_NoiseWrap
 			obj = ToLua.ToObject(L, 1);
 			global::Colorful.Noise noise = (global::Colorful.Noise)obj;
 			float strength = noise.Strength;
-			LuaDLL.lua_pushnumber(L, (double)strength);
+			LuaDLL.lua_pushnumber(L, strength);
 			result = 1;
 		}
 		catch (Exception e)
@@ -134,7 +134,7 @@ public class Colorful_NoiseWrap
 			obj = ToLua.ToObject(L, 1);
 			global::Colorful.Noise noise = (global::Colorful.Noise)obj;
 			float lumContribution = noise.LumContribution;
-			LuaDLL.lua_pushnumber(L, (double)lumContribution);
+			LuaDLL.lua_pushnumber(L, lumContribution);
 			result = 1;
 		}
 		catch (Exception e)

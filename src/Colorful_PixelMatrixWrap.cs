@@ -71,7 +71,7 @@ public class Colorful_PixelMatrixWrap
 			global::Colorful.PixelMatrix pixelMatrix = (global::Colorful.PixelMatrix)obj;
 			float brightness = pixelMatrix.Brightness;
 			// Brightness is widened from float to double for lua_pushnumber.
-			LuaDLL.lua_pushnumber(L, (double)brightness);
+			LuaDLL.lua_pushnumber(L, brightness);
 			result = 1;
 		}
 		catch (Exception e)

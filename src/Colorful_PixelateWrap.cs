@@ -54,7 +54,7 @@ public class Colorful_PixelateWrap
 			obj = ToLua.ToObject(L, 1);
 			global::Colorful.Pixelate pixelate = (global::Colorful.Pixelate)obj;
 			float scale = pixelate.Scale;
-			LuaDLL.lua_pushnumber(L, (double)scale);
+			LuaDLL.lua_pushnumber(L, scale);
 			result = 1;
 		}
 		catch (Exception e)
@@ -95,7 +95,7 @@ public class Colorful_PixelateWrap
 			global::Colorful.Pixelate pixelate = (global::Colorful.Pixelate)obj;
 			// Ratio is returned as stored. This getter does not consult AutomaticRatio.
 			float ratio = pixelate.Ratio;
-			LuaDLL.lua_pushnumber(L, (double)ratio);
+			LuaDLL.lua_pushnumber(L, ratio);
 			result = 1;
 		}
 		catch (Exception e)

@@ -76,14 +76,13 @@ public class Colorful_StrokesWrap
 		int result;
 		try
 		{
-			obj = (object)ToLua.ToObject(L, 1);
+			obj = ToLua.ToObject(L, 1);
 			// A nil slot casts to null and then fails on the next line with
 			// NullReferenceException. A non-Strokes object fails here with InvalidCastException.
 			// Both cases end in the catch.
 			Colorful.Strokes strokes = (Colorful.Strokes)obj;
 			Colorful.Strokes.ColorMode mode = strokes.Mode;
-			// Boxing to Enum selects ToLua's Enum overload of Push.
-			ToLua.Push(L, (Enum)mode);
+			ToLua.Push(L, mode);
 			result = 1;
 		}
 		catch (Exception e)
@@ -100,12 +99,12 @@ public class Colorful_StrokesWrap
 		int result;
 		try
 		{
-			obj = (object)ToLua.ToObject(L, 1);
+			obj = ToLua.ToObject(L, 1);
 			Colorful.Strokes strokes = (Colorful.Strokes)obj;
 			float amplitude = strokes.Amplitude;
 			// Lua numbers are doubles, and widening the float loses nothing. A value set from Lua
 			// has already been narrowed, though: writing 0.1 reads back as 0.10000000149011612.
-			LuaDLL.lua_pushnumber(L, (double)amplitude);
+			LuaDLL.lua_pushnumber(L, amplitude);
 			result = 1;
 		}
 		catch (Exception e)
@@ -122,10 +121,10 @@ public class Colorful_StrokesWrap
 		int result;
 		try
 		{
-			obj = (object)ToLua.ToObject(L, 1);
+			obj = ToLua.ToObject(L, 1);
 			Colorful.Strokes strokes = (Colorful.Strokes)obj;
 			float frequency = strokes.Frequency;
-			LuaDLL.lua_pushnumber(L, (double)frequency);
+			LuaDLL.lua_pushnumber(L, frequency);
 			result = 1;
 		}
 		catch (Exception e)
@@ -142,10 +141,10 @@ public class Colorful_StrokesWrap
 		int result;
 		try
 		{
-			obj = (object)ToLua.ToObject(L, 1);
+			obj = ToLua.ToObject(L, 1);
 			Colorful.Strokes strokes = (Colorful.Strokes)obj;
 			float scaling = strokes.Scaling;
-			LuaDLL.lua_pushnumber(L, (double)scaling);
+			LuaDLL.lua_pushnumber(L, scaling);
 			result = 1;
 		}
 		catch (Exception e)
@@ -162,10 +161,10 @@ public class Colorful_StrokesWrap
 		int result;
 		try
 		{
-			obj = (object)ToLua.ToObject(L, 1);
+			obj = ToLua.ToObject(L, 1);
 			Colorful.Strokes strokes = (Colorful.Strokes)obj;
 			float maxThickness = strokes.MaxThickness;
-			LuaDLL.lua_pushnumber(L, (double)maxThickness);
+			LuaDLL.lua_pushnumber(L, maxThickness);
 			result = 1;
 		}
 		catch (Exception e)
@@ -182,10 +181,10 @@ public class Colorful_StrokesWrap
 		int result;
 		try
 		{
-			obj = (object)ToLua.ToObject(L, 1);
+			obj = ToLua.ToObject(L, 1);
 			Colorful.Strokes strokes = (Colorful.Strokes)obj;
 			float threshold = strokes.Threshold;
-			LuaDLL.lua_pushnumber(L, (double)threshold);
+			LuaDLL.lua_pushnumber(L, threshold);
 			result = 1;
 		}
 		catch (Exception e)
@@ -202,10 +201,10 @@ public class Colorful_StrokesWrap
 		int result;
 		try
 		{
-			obj = (object)ToLua.ToObject(L, 1);
+			obj = ToLua.ToObject(L, 1);
 			Colorful.Strokes strokes = (Colorful.Strokes)obj;
 			float harshness = strokes.Harshness;
-			LuaDLL.lua_pushnumber(L, (double)harshness);
+			LuaDLL.lua_pushnumber(L, harshness);
 			result = 1;
 		}
 		catch (Exception e)
@@ -226,10 +225,10 @@ public class Colorful_StrokesWrap
 		int result;
 		try
 		{
-			obj = (object)ToLua.ToObject(L, 1);
+			obj = ToLua.ToObject(L, 1);
 			Colorful.Strokes strokes = (Colorful.Strokes)obj;
 			float redLuminance = strokes.RedLuminance;
-			LuaDLL.lua_pushnumber(L, (double)redLuminance);
+			LuaDLL.lua_pushnumber(L, redLuminance);
 			result = 1;
 		}
 		catch (Exception e)
@@ -246,10 +245,10 @@ public class Colorful_StrokesWrap
 		int result;
 		try
 		{
-			obj = (object)ToLua.ToObject(L, 1);
+			obj = ToLua.ToObject(L, 1);
 			Colorful.Strokes strokes = (Colorful.Strokes)obj;
 			float greenLuminance = strokes.GreenLuminance;
-			LuaDLL.lua_pushnumber(L, (double)greenLuminance);
+			LuaDLL.lua_pushnumber(L, greenLuminance);
 			result = 1;
 		}
 		catch (Exception e)
@@ -266,10 +265,10 @@ public class Colorful_StrokesWrap
 		int result;
 		try
 		{
-			obj = (object)ToLua.ToObject(L, 1);
+			obj = ToLua.ToObject(L, 1);
 			Colorful.Strokes strokes = (Colorful.Strokes)obj;
 			float blueLuminance = strokes.BlueLuminance;
-			LuaDLL.lua_pushnumber(L, (double)blueLuminance);
+			LuaDLL.lua_pushnumber(L, blueLuminance);
 			result = 1;
 		}
 		catch (Exception e)
@@ -289,7 +288,7 @@ public class Colorful_StrokesWrap
 		int result;
 		try
 		{
-			obj = (object)ToLua.ToObject(L, 1);
+			obj = ToLua.ToObject(L, 1);
 			Colorful.Strokes strokes = (Colorful.Strokes)obj;
 			// CheckObject is given the ColorMode type, so slot 2 is checked against that enum
 			// before it is unboxed.
@@ -315,7 +314,7 @@ public class Colorful_StrokesWrap
 		int result;
 		try
 		{
-			obj = (object)ToLua.ToObject(L, 1);
+			obj = ToLua.ToObject(L, 1);
 			Colorful.Strokes strokes = (Colorful.Strokes)obj;
 			// Narrowing to float keeps about seven significant digits, and a double beyond float
 			// range becomes infinity.
@@ -337,7 +336,7 @@ public class Colorful_StrokesWrap
 		int result;
 		try
 		{
-			obj = (object)ToLua.ToObject(L, 1);
+			obj = ToLua.ToObject(L, 1);
 			Colorful.Strokes strokes = (Colorful.Strokes)obj;
 			float frequency = (float)LuaDLL.luaL_checknumber(L, 2);
 			strokes.Frequency = frequency;
@@ -357,7 +356,7 @@ public class Colorful_StrokesWrap
 		int result;
 		try
 		{
-			obj = (object)ToLua.ToObject(L, 1);
+			obj = ToLua.ToObject(L, 1);
 			Colorful.Strokes strokes = (Colorful.Strokes)obj;
 			float scaling = (float)LuaDLL.luaL_checknumber(L, 2);
 			strokes.Scaling = scaling;
@@ -377,7 +376,7 @@ public class Colorful_StrokesWrap
 		int result;
 		try
 		{
-			obj = (object)ToLua.ToObject(L, 1);
+			obj = ToLua.ToObject(L, 1);
 			Colorful.Strokes strokes = (Colorful.Strokes)obj;
 			float maxThickness = (float)LuaDLL.luaL_checknumber(L, 2);
 			strokes.MaxThickness = maxThickness;
@@ -397,7 +396,7 @@ public class Colorful_StrokesWrap
 		int result;
 		try
 		{
-			obj = (object)ToLua.ToObject(L, 1);
+			obj = ToLua.ToObject(L, 1);
 			Colorful.Strokes strokes = (Colorful.Strokes)obj;
 			float threshold = (float)LuaDLL.luaL_checknumber(L, 2);
 			strokes.Threshold = threshold;
@@ -417,7 +416,7 @@ public class Colorful_StrokesWrap
 		int result;
 		try
 		{
-			obj = (object)ToLua.ToObject(L, 1);
+			obj = ToLua.ToObject(L, 1);
 			Colorful.Strokes strokes = (Colorful.Strokes)obj;
 			float harshness = (float)LuaDLL.luaL_checknumber(L, 2);
 			strokes.Harshness = harshness;
@@ -437,7 +436,7 @@ public class Colorful_StrokesWrap
 		int result;
 		try
 		{
-			obj = (object)ToLua.ToObject(L, 1);
+			obj = ToLua.ToObject(L, 1);
 			Colorful.Strokes strokes = (Colorful.Strokes)obj;
 			float redLuminance = (float)LuaDLL.luaL_checknumber(L, 2);
 			strokes.RedLuminance = redLuminance;
@@ -457,7 +456,7 @@ public class Colorful_StrokesWrap
 		int result;
 		try
 		{
-			obj = (object)ToLua.ToObject(L, 1);
+			obj = ToLua.ToObject(L, 1);
 			Colorful.Strokes strokes = (Colorful.Strokes)obj;
 			float greenLuminance = (float)LuaDLL.luaL_checknumber(L, 2);
 			strokes.GreenLuminance = greenLuminance;
@@ -477,7 +476,7 @@ public class Colorful_StrokesWrap
 		int result;
 		try
 		{
-			obj = (object)ToLua.ToObject(L, 1);
+			obj = ToLua.ToObject(L, 1);
 			Colorful.Strokes strokes = (Colorful.Strokes)obj;
 			float blueLuminance = (float)LuaDLL.luaL_checknumber(L, 2);
 			strokes.BlueLuminance = blueLuminance;

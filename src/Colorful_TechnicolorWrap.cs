@@ -49,10 +49,10 @@ public class Colorful_TechnicolorWrap
 		int result;
 		try
 		{
-			obj = (object)ToLua.ToObject(L, 1);
+			obj = ToLua.ToObject(L, 1);
 			Colorful.Technicolor technicolor = (Colorful.Technicolor)obj;
 			float exposure = technicolor.Exposure;
-			LuaDLL.lua_pushnumber(L, (double)exposure);
+			LuaDLL.lua_pushnumber(L, exposure);
 			result = 1;
 		}
 		catch (Exception e)
@@ -69,7 +69,7 @@ public class Colorful_TechnicolorWrap
 		int result;
 		try
 		{
-			obj = (object)ToLua.ToObject(L, 1);
+			obj = ToLua.ToObject(L, 1);
 			Colorful.Technicolor technicolor = (Colorful.Technicolor)obj;
 			// Vector3 is a struct, so this is a copy. Changing its components in a script does not
 			// alter the effect until the whole vector is assigned back to Balance.
@@ -91,10 +91,10 @@ public class Colorful_TechnicolorWrap
 		int result;
 		try
 		{
-			obj = (object)ToLua.ToObject(L, 1);
+			obj = ToLua.ToObject(L, 1);
 			Colorful.Technicolor technicolor = (Colorful.Technicolor)obj;
 			float amount = technicolor.Amount;
-			LuaDLL.lua_pushnumber(L, (double)amount);
+			LuaDLL.lua_pushnumber(L, amount);
 			result = 1;
 		}
 		catch (Exception e)
@@ -111,7 +111,7 @@ public class Colorful_TechnicolorWrap
 		int result;
 		try
 		{
-			obj = (object)ToLua.ToObject(L, 1);
+			obj = ToLua.ToObject(L, 1);
 			Colorful.Technicolor technicolor = (Colorful.Technicolor)obj;
 			// The value is narrowed to float, so Exposure can read back slightly different from
 			// what was written; for example, 0.1 becomes 0.10000000149011612.
@@ -133,7 +133,7 @@ public class Colorful_TechnicolorWrap
 		int result;
 		try
 		{
-			obj = (object)ToLua.ToObject(L, 1);
+			obj = ToLua.ToObject(L, 1);
 			Colorful.Technicolor technicolor = (Colorful.Technicolor)obj;
 			// Balance is replaced as a whole vector, so x, y and z always change together.
 			UnityEngine.Vector3 balance = ToLua.ToVector3(L, 2);
@@ -154,7 +154,7 @@ public class Colorful_TechnicolorWrap
 		int result;
 		try
 		{
-			obj = (object)ToLua.ToObject(L, 1);
+			obj = ToLua.ToObject(L, 1);
 			Colorful.Technicolor technicolor = (Colorful.Technicolor)obj;
 			// Amount goes through the same float narrowing as Exposure, and this binding does not
 			// clamp it.

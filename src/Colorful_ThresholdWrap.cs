@@ -49,12 +49,12 @@ public class Colorful_ThresholdWrap
 		int result;
 		try
 		{
-			obj = (object)ToLua.ToObject(L, 1);
+			obj = ToLua.ToObject(L, 1);
 			// A nil slot casts to null, and the property read then throws. The catch reports that
 			// as a Lua error.
 			Colorful.Threshold threshold = (Colorful.Threshold)obj;
 			float value = threshold.Value;
-			LuaDLL.lua_pushnumber(L, (double)value);
+			LuaDLL.lua_pushnumber(L, value);
 			result = 1;
 		}
 		catch (Exception e)
@@ -71,10 +71,10 @@ public class Colorful_ThresholdWrap
 		int result;
 		try
 		{
-			obj = (object)ToLua.ToObject(L, 1);
+			obj = ToLua.ToObject(L, 1);
 			Colorful.Threshold threshold = (Colorful.Threshold)obj;
 			float noiseRange = threshold.NoiseRange;
-			LuaDLL.lua_pushnumber(L, (double)noiseRange);
+			LuaDLL.lua_pushnumber(L, noiseRange);
 			result = 1;
 		}
 		catch (Exception e)
@@ -91,7 +91,7 @@ public class Colorful_ThresholdWrap
 		int result;
 		try
 		{
-			obj = (object)ToLua.ToObject(L, 1);
+			obj = ToLua.ToObject(L, 1);
 			Colorful.Threshold threshold = (Colorful.Threshold)obj;
 			bool useNoise = threshold.UseNoise;
 			// The value is pushed as a Lua boolean, so scripts receive true or false, never 1 or
@@ -113,7 +113,7 @@ public class Colorful_ThresholdWrap
 		int result;
 		try
 		{
-			obj = (object)ToLua.ToObject(L, 1);
+			obj = ToLua.ToObject(L, 1);
 			Colorful.Threshold threshold = (Colorful.Threshold)obj;
 			// Narrowing to float means a written threshold such as 0.1 reads back as
 			// 0.10000000149011612.
@@ -135,7 +135,7 @@ public class Colorful_ThresholdWrap
 		int result;
 		try
 		{
-			obj = (object)ToLua.ToObject(L, 1);
+			obj = ToLua.ToObject(L, 1);
 			Colorful.Threshold threshold = (Colorful.Threshold)obj;
 			float noiseRange = (float)LuaDLL.luaL_checknumber(L, 2);
 			threshold.NoiseRange = noiseRange;
@@ -155,7 +155,7 @@ public class Colorful_ThresholdWrap
 		int result;
 		try
 		{
-			obj = (object)ToLua.ToObject(L, 1);
+			obj = ToLua.ToObject(L, 1);
 			Colorful.Threshold threshold = (Colorful.Threshold)obj;
 			// Slot 2 is read as a boolean. The setter pushes nothing and returns 0.
 			bool useNoise = LuaDLL.luaL_checkboolean(L, 2);
