@@ -87,7 +87,7 @@ public partial class DelegateFactory
 		public void CallWithSelf(params System.Object[] param0)
 		{
 			func.BeginPCall();
-			func.Push((LuaInterface.LuaBaseRef)self);
+			func.Push(self);
 			foreach (System.Object arg in param0)
 			{
 				func.Push(arg);

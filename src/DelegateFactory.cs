@@ -9,9 +9,9 @@ public partial class DelegateFactory
         public void CallWithSelf(System.String param0)
         {
             func.BeginPCall();
-            // The cast picks the table-reference overload of Push rather than a generic object
-            // push.
-            func.Push((LuaInterface.LuaBaseRef)self);
+            // The table goes through the table-reference overload of Push rather than a generic
+            // object push.
+            func.Push(self);
             func.Push(param0);
             func.PCall();
             func.EndPCall();
@@ -35,7 +35,7 @@ public partial class DelegateFactory
         public void CallWithSelf(UnityEngine.Vector3 param0)
         {
             func.BeginPCall();
-            func.Push((LuaInterface.LuaBaseRef)self);
+            func.Push(self);
             func.Push(param0);
             func.PCall();
             func.EndPCall();
@@ -57,7 +57,7 @@ public partial class DelegateFactory
         public void CallWithSelf()
         {
             func.BeginPCall();
-            func.Push((LuaInterface.LuaBaseRef)self);
+            func.Push(self);
             func.PCall();
             func.EndPCall();
         }
@@ -89,7 +89,7 @@ public partial class DelegateFactory
         public void CallWithSelf(System.Boolean param0, ResUpdate.ResourcesUpdateState param1, System.Object param2)
         {
             func.BeginPCall();
-            func.Push((LuaInterface.LuaBaseRef)self);
+            func.Push(self);
             func.Push(param0);
             func.Push(param1);
             func.Push(param2);
@@ -111,7 +111,7 @@ public partial class DelegateFactory
         public void CallWithSelf(Spine.Unity.ISkeletonAnimation param0)
         {
             func.BeginPCall();
-            func.Push((LuaInterface.LuaBaseRef)self);
+            func.Push(self);
             func.PushObject(param0);
             func.PCall();
             func.EndPCall();
@@ -134,15 +134,15 @@ public partial class DelegateFactory
         public void CallWithSelf(Spine.Unity.MeshGeneratorBuffers param0)
         {
             func.BeginPCall();
-            func.Push((LuaInterface.LuaBaseRef)self);
+            func.Push(self);
             func.PushValue<Spine.Unity.MeshGeneratorBuffers>(param0);
             func.PCall();
             func.EndPCall();
         }
     }
     /// <summary>
-    /// The renderer is cast to UnityEngine.Object so the Unity-object overload of Push is chosen,
-    /// which applies Unity's own null test to the renderer.
+    /// The renderer goes through the Unity-object overload of Push, which applies Unity's own null
+    /// test to the renderer.
     /// </summary>
     private class Spine_Unity_SkeletonRenderer_SkeletonRendererDelegate_Event : LuaInterface.LuaDelegate
     {
@@ -151,15 +151,15 @@ public partial class DelegateFactory
         public void Call(Spine.Unity.SkeletonRenderer param0)
         {
             func.BeginPCall();
-            func.Push((UnityEngine.Object)param0);
+            func.Push(param0);
             func.PCall();
             func.EndPCall();
         }
         public void CallWithSelf(Spine.Unity.SkeletonRenderer param0)
         {
             func.BeginPCall();
-            func.Push((LuaInterface.LuaBaseRef)self);
-            func.Push((UnityEngine.Object)param0);
+            func.Push(self);
+            func.Push(param0);
             func.PCall();
             func.EndPCall();
         }
@@ -178,7 +178,7 @@ public partial class DelegateFactory
         public void CallWithSelf(Spine.Unity.SkeletonRendererInstruction param0)
         {
             func.BeginPCall();
-            func.Push((LuaInterface.LuaBaseRef)self);
+            func.Push(self);
             func.PushObject(param0);
             func.PCall();
             func.EndPCall();
@@ -198,7 +198,7 @@ public partial class DelegateFactory
         public void CallWithSelf(Spine.TrackEntry param0)
         {
             func.BeginPCall();
-            func.Push((LuaInterface.LuaBaseRef)self);
+            func.Push(self);
             func.PushObject(param0);
             func.PCall();
             func.EndPCall();
@@ -222,7 +222,7 @@ public partial class DelegateFactory
         public void CallWithSelf(Spine.TrackEntry param0, Spine.Event param1)
         {
             func.BeginPCall();
-            func.Push((LuaInterface.LuaBaseRef)self);
+            func.Push(self);
             func.PushObject(param0);
             func.PushObject(param1);
             func.PCall();
@@ -251,7 +251,7 @@ public partial class DelegateFactory
         public System.Single CallWithSelf(UnityEngine.UI.ILayoutElement param0)
         {
             func.BeginPCall();
-            func.Push((LuaInterface.LuaBaseRef)self);
+            func.Push(self);
             func.PushObject(param0);
             func.PCall();
             // The same rule applies: read the value before EndPCall. With the table pushed first,
@@ -279,7 +279,7 @@ public partial class DelegateFactory
         public void CallWithSelf(UnityEngine.GameObject param0)
         {
             func.BeginPCall();
-            func.Push((LuaInterface.LuaBaseRef)self);
+            func.Push(self);
             func.PushSealed<UnityEngine.GameObject>(param0);
             func.PCall();
             func.EndPCall();
@@ -290,21 +290,21 @@ public partial class DelegateFactory
         public System_Action_UnityEngine_RenderTexture_Event(LuaInterface.LuaFunction func) : base(func) { }
         public System_Action_UnityEngine_RenderTexture_Event(LuaInterface.LuaFunction func, LuaInterface.LuaTable self) : base(func, self) { }
         /// <summary>
-        /// The cast routes the render texture through the UnityEngine.Object overload, matching the
-        /// renderer adapter.
+        /// The render texture goes through the UnityEngine.Object overload, matching the renderer
+        /// adapter.
         /// </summary>
         public void Call(UnityEngine.RenderTexture param0)
         {
             func.BeginPCall();
-            func.Push((UnityEngine.Object)param0);
+            func.Push(param0);
             func.PCall();
             func.EndPCall();
         }
         public void CallWithSelf(UnityEngine.RenderTexture param0)
         {
             func.BeginPCall();
-            func.Push((LuaInterface.LuaBaseRef)self);
-            func.Push((UnityEngine.Object)param0);
+            func.Push(self);
+            func.Push(param0);
             func.PCall();
             func.EndPCall();
         }

@@ -108,7 +108,7 @@ namespace LuaInterface
 
 		public void Push(LuaBaseRef lbr)
 		{
-			ToLua.Push(StackSpace(), (object)lbr);
+			ToLua.Push(StackSpace(), lbr);
 		}
 
 		/// <summary>
